@@ -1,0 +1,15 @@
+using System.Xml.Serialization;
+
+namespace RENBEMEX.MISAdmin
+{
+	/// <summary>
+	/// CustomSQLParams
+	/// </summary>
+	public class CustomSQLParams
+	{
+		/// <summary>
+		/// Serialized as an array element. It is null when the XML has no entries.
+		/// </summary>
+		public CustomSQLParam[] Params;
+	}
+}
