@@ -293,4 +293,14 @@ namespace RENBEMEX.MISAdmin
 
 		}
 	}
+
+	public enum TraceDetail
+	{
+		VERYHIGH
+	}
+
+	public enum TraceListenerType
+	{
+		File
+	}
 }

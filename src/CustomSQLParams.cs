@@ -12,4 +12,11 @@ namespace RENBEMEX.MISAdmin
 		/// </summary>
 		public CustomSQLParam[] Params;
 	}
+
+	/// <summary>
+	/// One entry of CustomSQLParams.Params.
+	/// </summary>
+	public class CustomSQLParam
+	{
+	}
 }

@@ -28,7 +28,7 @@ namespace RENBEMEX.MISAdmin
             this.Text = "FrmCCast";
         }
 
-        public FrmCCast(Config appConfig, Constants appConstants, MarketTodayConfig.DBConfig MTConfig)
+        public FrmCCast(MarketTodayConfig.Config appConfig, Constants appConstants, MarketTodayConfig.DBConfig MTConfig)
         {
             InitializeComponent();
             // The cast throws InvalidCastException if appConfig is not an AppConfig; the

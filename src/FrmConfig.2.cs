@@ -7,7 +7,6 @@ using System.Data;
 using System.Data.Common;
 using System.Data.Odbc;
 using System.Data.SqlClient;
-using MarketTodayConfig;
 
 namespace RENBEMEX.MISAdmin
 {
@@ -56,7 +55,7 @@ namespace RENBEMEX.MISAdmin
         /// </summary>
         private void setConfigValues()
         {
-            WebserviceConfig webConfig = this.Config.ReceiverConfig.WebserviceConfig;
+            WebserviceConfig webConfig = this.Config.ReceiverConfig.WebServiceConfiguration;
             TCPConfig tcpConfig = this.Config.ReceiverConfig.TCPConfiguration;
             tcpConfig.IPAddress = txtTCPIp.Text;
             // Convert.ToInt32 throws FormatException on empty or non-numeric text and
@@ -412,7 +411,7 @@ namespace RENBEMEX.MISAdmin
 
 
             appConst.CLIENT_MAX_QUEUE_COUNT = Convert.ToInt32(txtClientMaxQCount.Text);
-            appConst.CLIENT_MAX_NON_SUBSCRIPTION_QUEUE_COUNT = Convert.ToInt32(txtClientResMaxQCount.Text);
+            appConst.CLIENT_MAX_QUEUE_COUNT_RESERVED = Convert.ToInt32(txtClientResMaxQCount.Text);
 
             // Turning off the integrated OMS also clears Enable_BCast_Auction_BSE, but
             // cmbEnableBCast below sets it again when its index is 0 or 1.

@@ -173,8 +173,8 @@ namespace RENBEMEX.MISAdmin
                 case MarketSegmentIds.MCX_SPOT_MARKET: return MCX_SPOT_MARKET;
                 case MarketSegmentIds.NCDEX_FUTURES_MARKET: return NCDEX_FUTURES_MARKET;
                 case MarketSegmentIds.NCDEX_SPOT_MARKET: return NCDEX_SPOT_MARKET;
-                case MarketSegmentIds.NSEL_FUTURES_MARKET: return NSEL_SPOT_MARKET;
-                case MarketSegmentIds.NSEL_SPOT_MARKET: return NSEL_FUTURES_MARKET;
+                case MarketSegmentIds.NSEL_FUTURES_MARKET: return NSEL_FUTURES_MARKET;
+                case MarketSegmentIds.NSEL_SPOT_MARKET: return NSEL_SPOT_MARKET;
                 case MarketSegmentIds.MCXSX_FUTURES_MARKET: return MCXSX_FUTURES_MARKET;
                 case MarketSegmentIds.MCXSX_SPOT_MARKET: return MCXSX_SPOT_MARKET;
                 case MarketSegmentIds.MSE_SPOT_MARKET: return MSE_SPOT_MARKET;
@@ -252,8 +252,8 @@ namespace RENBEMEX.MISAdmin
                 case MCX_SPOT_MARKET: return MarketSegmentIds.MCX_SPOT_MARKET;
                 case NCDEX_FUTURES_MARKET: return MarketSegmentIds.NCDEX_FUTURES_MARKET;
                 case NCDEX_SPOT_MARKET: return MarketSegmentIds.NCDEX_SPOT_MARKET;
-                case NSEL_FUTURES_MARKET: return MarketSegmentIds.NSEL_SPOT_MARKET;
-                case NSEL_SPOT_MARKET: return MarketSegmentIds.NSEL_FUTURES_MARKET;
+                case NSEL_FUTURES_MARKET: return MarketSegmentIds.NSEL_FUTURES_MARKET;
+                case NSEL_SPOT_MARKET: return MarketSegmentIds.NSEL_SPOT_MARKET;
                 case MCXSX_FUTURES_MARKET: return MarketSegmentIds.MCXSX_FUTURES_MARKET;
                 case MCXSX_SPOT_MARKET: return MarketSegmentIds.MCXSX_SPOT_MARKET;
                 case MSE_SPOT_MARKET: return MarketSegmentIds.MSE_SPOT_MARKET;

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace RENBEMEX.MISAdmin
 {
-    public class FrmConfig : System.Windows.Forms.Form
+    public partial class FrmConfig : System.Windows.Forms.Form
     {
         /// <summary>
         /// Values are plain identifiers, not all single-bit flags: spot segments are often the

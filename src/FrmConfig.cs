@@ -285,7 +285,7 @@ namespace RENBEMEX.MISAdmin
         private Label label95;
         private Label label96;
 
-        public FrmConfig(Config appConfig, Constants appConstants, MarketTodayConfig.DBConfig MTConfig)
+        public FrmConfig(MarketTodayConfig.Config appConfig, Constants appConstants, MarketTodayConfig.DBConfig MTConfig)
         {
             Config = (AppConfig)appConfig;
             appConst = appConstants;
@@ -329,7 +329,7 @@ namespace RENBEMEX.MISAdmin
         /// UDP controls. It works on a local cast of the argument, not the Config field, so a
         /// different object could be shown than the one later saved.
         /// </summary>
-        public void ConfigSetvalues(Config appConfig)
+        public void ConfigSetvalues(MarketTodayConfig.Config appConfig)
         {
             AppConfig Config = (AppConfig)appConfig;
             TCPConfig tConfig = Config.ReceiverConfig.TCPConfiguration;
@@ -597,7 +597,7 @@ namespace RENBEMEX.MISAdmin
                 this.cmbConvertRRToTL.SelectedIndex = 1;
 
             this.txtClientMaxQCount.Text = appConstants.CLIENT_MAX_QUEUE_COUNT.ToString();
-            this.txtClientResMaxQCount.Text = appConstants.CLIENT_MAX_NON_SUBSCRIPTION_QUEUE_COUNT.ToString();
+            this.txtClientResMaxQCount.Text = appConstants.CLIENT_MAX_QUEUE_COUNT_RESERVED.ToString();
 
             // Integrated OMS is shown when HPC broadcast receive is off. Only one of the two
             // radios is set, and their shared panel clears the other.

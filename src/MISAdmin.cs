@@ -21,7 +21,7 @@ namespace RENBEMEX.MISAdmin
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
 		private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuLogin;
-		private AppConfig appconfig = new AppConfig();
+		private AppConfig appconfig = AppConfig.Instance;
 		private MarketTodayConfig.DBConfig mtcongfig = new MarketTodayConfig.DBConfig();
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuDefaultSettings;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuCCASTSettings;
