@@ -784,9 +784,9 @@ namespace RENBEMEX.MISAdmin
         public string GenerateOMSInsertConf()
         {
             return " INSERT INTO tbl_OMSConfiguration (OMSId, OMSServerIP, PortNumber, TransactionResponseQPath, Attempts, ReConnectOnDisconnect, KeepAliveTicks, PrimaryRMSId, PrimaryRecoveryInstanceId)VALUES (1,'"
-                + EscapeSqlLiteral(this.Config.DistributionConfig.TCPIPToNotifyOMS) + "','"
+                + EscapeSqlValue(this.Config.DistributionConfig.TCPIPToNotifyOMS) + "','"
                 + this.Config.DistributionConfig.TCPPortToNotifyOMS + "','"
-                + EscapeSqlLiteral(this.Config.ReceiverConfig.MSMQConfiguration.Path) + "', 1,1,1000,11,11)";
+                + EscapeSqlValue(this.Config.ReceiverConfig.MSMQConfiguration.Path) + "', 1,1,1000,11,11)";
         }
 
         /// <summary>
