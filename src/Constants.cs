@@ -252,28 +252,30 @@ namespace RENBEMEX.MISAdmin
 		/// </summary>
 		static Constants()
 		{
-			FileInfo fileinfo = new FileInfo(Environment.CurrentDirectory.ToString() + @"\MISDlls\Constants.xml");
-			if (fileinfo.Exists == false)
-			{
-				XmlTextWriter writer = new XmlTextWriter(Environment.CurrentDirectory.ToString() + @"\MISDlls\Constants.xml", System.Text.Encoding.ASCII);
-				writer.Formatting = Formatting.Indented;
-				XmlSerializer x = new XmlSerializer(typeof(Constants));
-				x.Serialize(writer, ConstantsObj);
-				writer.Close(); //close the XmlTextWriter
-			}
-			// Any failure here, such as malformed XML or a locked file, is swallowed. ConstantsObj
-			// then keeps whatever it last held, which is the defaults if the load never succeeded.
+			// Any failure here, such as a missing MISDlls folder, malformed XML or a locked file,
+			// is swallowed. ConstantsObj then keeps whatever it last held, which is the defaults
+			// if the load never succeeded.
 			try
 			{
+				FileInfo fileinfo = new FileInfo(Environment.CurrentDirectory.ToString() + @"\MISDlls\Constants.xml");
+				if (fileinfo.Exists == false)
+				{
+					XmlTextWriter writer = new XmlTextWriter(Environment.CurrentDirectory.ToString() + @"\MISDlls\Constants.xml", System.Text.Encoding.ASCII);
+					writer.Formatting = Formatting.Indented;
+					XmlSerializer x = new XmlSerializer(typeof(Constants));
+					x.Serialize(writer, ConstantsObj);
+					writer.Close(); //close the XmlTextWriter
+				}
 				string xmlfile = Environment.CurrentDirectory.ToString() + @"\MISDlls\Constants.xml";
 				if (File.Exists(xmlfile))
 				{
-					XmlTextReader reader = new XmlTextReader(xmlfile);
-					XmlSerializer xmlDeserializer = new XmlSerializer(typeof(Constants));
-					// Replaces the shared instance as a whole. Anyone holding the earlier default
-					// object does not see the loaded values.
-					ConstantsObj = (Constants)xmlDeserializer.Deserialize(reader);
-					reader.Close();
+					using (XmlTextReader reader = new XmlTextReader(xmlfile))
+					{
+						XmlSerializer xmlDeserializer = new XmlSerializer(typeof(Constants));
+						// Replaces the shared instance as a whole. Anyone holding the earlier default
+						// object does not see the loaded values.
+						ConstantsObj = (Constants)xmlDeserializer.Deserialize(reader);
+					}
 				}
 				else
 				{

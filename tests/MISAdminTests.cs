@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -30,6 +31,29 @@ namespace RENBEMEX.MISAdmin.Tests
                 Assert.Equal(Locked, MenuEnabled(mis));
                 Assert.Empty(driver.Messages);
             }
+        }
+
+        [Fact]
+        public void Start_WithoutTheSettingsFolder_LoadsTheDefaultConstants()
+        {
+            // The static constructor runs once a domain: a new domain starts in a folder with no
+            // MISDlls, as on a first run.
+            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "MISAdmin." + Guid.NewGuid().ToString("N"))).FullName;
+            AppDomain domain = AppDomain.CreateDomain("FirstRun", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.DoCallBack(ReadPassword);
+                Assert.Equal("BOSRV", domain.GetData("password"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        private static void ReadPassword()
+        {
+            AppDomain.CurrentDomain.SetData("password", Constants.ConstantsObj.AUTH_PASSWORD);
         }
 
         [Fact]
