@@ -671,7 +671,8 @@ namespace RENBEMEX.MISAdmin
         /// <summary>
         /// Saves in a fixed order: the config is rebuilt from the form, then Config.xml is
         /// rewritten, then the constants are rebuilt and Constants.xml is rewritten, and in web
-        /// mode the database and market summary settings are saved.
+        /// mode the database and market summary settings are saved. A failure in either rebuild
+        /// ends the save there.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -680,8 +681,8 @@ namespace RENBEMEX.MISAdmin
                 return;
             }
 
-            // A failure here only shows a message box. The file write below still runs, so a
-            // partly updated Config can be written to disk.
+            // A failure here shows a message box and ends the save, so a partly updated Config
+            // is never written to disk.
             try
             {
                 setConfigValues();
@@ -690,6 +691,7 @@ namespace RENBEMEX.MISAdmin
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString(), "BroadcastServerAdmin");
+                return;
             }
             string ConfigPath = "";
             // The file is only rewritten if it already exists under MISDlls in the current
@@ -711,6 +713,7 @@ namespace RENBEMEX.MISAdmin
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString(), "BroadcastServerAdmin");
+                return;
             }
 
             

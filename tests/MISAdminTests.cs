@@ -142,6 +142,35 @@ namespace RENBEMEX.MISAdmin.Tests
         }
 
         [Fact]
+        public void Save_WithANonNumericValue_ShowsTheErrorAndWritesNoPartialFile()
+        {
+            string shippedConfig, shippedConstants, configAfterFirstSave = null;
+            string misDlls;
+            using (DialogDriver driver = new DialogDriver())
+            using (MISAdmin mis = Workspace.Start("BOSRV", driver))
+            {
+                misDlls = Path.Combine(Directory.GetCurrentDirectory(), "MISDlls");
+                shippedConfig = File.ReadAllText(Path.Combine(misDlls, "Config.xml"));
+                shippedConstants = File.ReadAllText(Path.Combine(misDlls, "Constants.xml"));
+                driver.Then<FrmConfig>(f =>
+                {
+                    Private.Get<TextBox>(f, "txtNewsPort").Text = "abc";
+                    Private.Get<Button>(f, "btnSave").PerformClick();
+                    configAfterFirstSave = File.ReadAllText(Path.Combine(misDlls, "Config.xml"));
+                    Private.Get<TextBox>(f, "txtNewsPort").Text = "6001";
+                    Private.Get<TextBox>(f, "txtClientMaxQCount").Text = "abc";
+                    Private.Get<Button>(f, "btnSave").PerformClick();
+                    f.Close();
+                });
+                Workspace.Click(mis, "menuConfig");
+                Assert.Equal(2, driver.Messages.Count(m => m.StartsWith("System.FormatException")));
+                Assert.DoesNotContain(driver.Messages, m => m.StartsWith("Database setting Updated"));
+            }
+            Assert.Equal(shippedConfig, configAfterFirstSave);
+            Assert.Equal(shippedConstants, File.ReadAllText(Path.Combine(misDlls, "Constants.xml")));
+        }
+
+        [Fact]
         public void ApplyCCastSettings_ThenReadConfigShowsTheCCastValues()
         {
             string tcpClientQueueSize = null, reservedMaxQueueCount = null;
