@@ -56,9 +56,9 @@ namespace RENBEMEX.MISAdmin.Tests
             }
             Assert.Equal(new[] { @"127.0.0.1|C:\it's\queue\" }, Rows("SELECT OMSServerIP, TransactionResponseQPath FROM tbl_OMSConfiguration"));
             List<string> parameters = Rows("SELECT sParameterName, sParameterValue FROM tbl_ConfigurationParameters");
-            Assert.Equal(22, parameters.Count);
+            Assert.Equal(21, parameters.Count);
             Assert.Contains("SERVER_NAME|127.0.0.1", parameters);
-            Assert.Contains("USER_PWD|misadmin", parameters);
+            Assert.DoesNotContain("USER_PWD|misadmin", parameters);
             Assert.Contains("USER_PWD|" + EncyptionDecription.EncryptString("misadmin"), parameters);
             Assert.Contains("MIS_PORT|7000", parameters);
             Assert.Contains(@"MIS_QUEUE|C:\it's\queue\", parameters);

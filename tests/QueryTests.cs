@@ -52,11 +52,11 @@ namespace RENBEMEX.MISAdmin.Tests
             AppConfig config = new AppConfig();
             using (FrmConfig form = OpenConfig(config))
             {
-                config.ReceiverConfig.DatabaseConfiguration.Password = @"O'Brien\x";
+                config.ReceiverConfig.DatabaseConfiguration.UserId = @"O'Brien\x";
                 config.ReceiverConfig.MSMQConfiguration.Path = @"C:\q\";
-                Assert.Contains(@"(104,'USER_PWD',6,'O''Brien\\x')", form.GenerateMarketTodayMySQLConf()[1]);
+                Assert.Contains(@"(103,'USER_NAME',6,'O''Brien\\x')", form.GenerateMarketTodayMySQLConf()[1]);
                 Assert.Contains(@"'C:\\q\\', 1,1,1000,11,11)", form.GenerateOMSInsertConf());
-                Assert.Contains(@"VALUES(104,'USER_PWD',6,'O''Brien\x')", form.GenerateMarketTodayConf());
+                Assert.Contains(@"VALUES(103,'USER_NAME',6,'O''Brien\x')", form.GenerateMarketTodayConf());
                 Assert.Contains(@"'C:\q\', 1,1,1000,11,11)", form.GenerateOMSConf());
             }
         }
