@@ -149,7 +149,7 @@ namespace RENBEMEX.MISAdmin
             {
                 istoreConfig.TypeOfPacking = true;
             }
-            else if (rdbPostCompression.Checked = true)
+            else if (rdbPostCompression.Checked == true)
             {
                 istoreConfig.TypeOfPacking = false;
             }
@@ -632,9 +632,9 @@ namespace RENBEMEX.MISAdmin
         /// </summary>
         public void UpdateDataBaseValues(DBConfig dbConfig, MarketTodayConfig.DBConfig mtDBConfig)
         {
+            DbConnection connection = null;
             try
             {
-                DbConnection connection;
                 string connectionString = "";
                 if (chkEnableMYSQL.Checked)
                 {
@@ -699,6 +699,13 @@ namespace RENBEMEX.MISAdmin
             {
                 MessageBox.Show("Error :" + ex.Message + " For Database IP : " + dbConfig.DBServer + " Database Name : " + dbConfig.Database, "BrodcastServer Admin");
             }
+            finally
+            {
+                if (connection != null)
+                {
+                    connection.Dispose();
+                }
+            }
         }
 
         /// <summary>
@@ -707,9 +714,9 @@ namespace RENBEMEX.MISAdmin
         /// </summary>
         public void UpdateDataBaseValues(DBConfig dbConfig)
         {
+            DbConnection connection = null;
             try
             {
-                DbConnection connection;
                 string connectionString = "";
                 if (chkEnableMYSQL.Checked)
                 {
@@ -760,6 +767,13 @@ namespace RENBEMEX.MISAdmin
             catch (Exception ex)
             {
                 MessageBox.Show("Error :" + ex.Message + " For Database IP : " + dbConfig.DBServer + " Database Name : " + dbConfig.Database, "BrodcastServer Admin");
+            }
+            finally
+            {
+                if (connection != null)
+                {
+                    connection.Dispose();
+                }
             }
         }
 
