@@ -2109,7 +2109,7 @@ namespace RENBEMEX.MISAdmin
             // txtMTUdpPort
             // 
             this.txtMTUdpPort.Location = new System.Drawing.Point(589, 55);
-            this.txtMTUdpPort.MaxLength = 4;
+            this.txtMTUdpPort.MaxLength = 5;
             this.txtMTUdpPort.Name = "txtMTUdpPort";
             this.txtMTUdpPort.Size = new System.Drawing.Size(100, 20);
             this.txtMTUdpPort.TabIndex = 1;

@@ -68,6 +68,7 @@ namespace RENBEMEX.MISAdmin
 			{
 				FormMISPassword formpwd = new FormMISPassword();
 				DialogResult result = formpwd.ShowDialog();
+				formpwd.Dispose();
 				if (result != System.Windows.Forms.DialogResult.OK)
 				{
 					return;
@@ -152,6 +153,7 @@ namespace RENBEMEX.MISAdmin
 			#endregion
 			FrmConfig frmcfg	= new FrmConfig(appconfig,Constants.ConstantsObj,mtcongfig);
 			frmcfg.ShowDialog();
+			frmcfg.Dispose();
 		
 		
 		}
@@ -179,6 +181,7 @@ namespace RENBEMEX.MISAdmin
 			#endregion
 			FrmImportRegistry frmreg = new FrmImportRegistry(appconfig,Constants.ConstantsObj,mtcongfig);
 			frmreg.ShowDialog();
+			frmreg.Dispose();
 
 
 		}
@@ -190,6 +193,7 @@ namespace RENBEMEX.MISAdmin
 		{
 			FormMISPassword formpwd = new FormMISPassword();
 			DialogResult result = formpwd.ShowDialog();
+			formpwd.Dispose();
 			if (result != System.Windows.Forms.DialogResult.OK)
 			{
 				LoginEnableDisable(false);

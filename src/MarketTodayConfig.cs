@@ -24,11 +24,13 @@ namespace RENBEMEX.MISAdmin
 			public void ReadXML(string filepath)
 			{
 			
-				StreamReader xmlstrmRead = new StreamReader(filepath,System.Text.Encoding.ASCII);
-				Type t = this.GetType();
-				XmlSerializer xser =  new XmlSerializer(t);
-				Config tempConfig = (Config)xser.Deserialize(xmlstrmRead);
-				xmlstrmRead.Close();
+				Config tempConfig;
+				using (StreamReader xmlstrmRead = new StreamReader(filepath,System.Text.Encoding.ASCII))
+				{
+					Type t = this.GetType();
+					XmlSerializer xser =  new XmlSerializer(t);
+					tempConfig = (Config)xser.Deserialize(xmlstrmRead);
+				}
 			
 				SetNewValues(tempConfig);	
 	
@@ -40,11 +42,12 @@ namespace RENBEMEX.MISAdmin
 			/// </summary>
 			public void WriteXML(string filepath)
 			{
-				StreamWriter xmlstrmWrite = new StreamWriter(filepath,false,System.Text.Encoding.ASCII);
-				Type t = this.GetType();
-				XmlSerializer xser =  new XmlSerializer(t);
-				xser.Serialize(xmlstrmWrite , this);
-				xmlstrmWrite.Close();
+				using (StreamWriter xmlstrmWrite = new StreamWriter(filepath,false,System.Text.Encoding.ASCII))
+				{
+					Type t = this.GetType();
+					XmlSerializer xser =  new XmlSerializer(t);
+					xser.Serialize(xmlstrmWrite , this);
+				}
 			}
 			public virtual void SetNewValues(Config tempConfig)
 			{}
@@ -102,11 +105,11 @@ namespace RENBEMEX.MISAdmin
 			{}
 			/// <summary>
 			/// Throws InvalidCastException if given anything other than a DBConfig.
-			/// ConfigurationParameter is not copied and keeps this instance's value.
 			/// </summary>
 			public override void SetNewValues(Config tempConfig)
 			{
 				DBConfig config		    = (DBConfig)tempConfig;
+				this.ConfigurationParameter = config.ConfigurationParameter;
 				this.Password		    = config.Password;
 				this.UserId			    = config.UserId;
 				this.Database		    = config.Database;
