@@ -551,7 +551,7 @@ namespace RENBEMEX.MISAdmin
             this.chkEnable_Feed_Client.TabIndex = 12;
             this.chkEnable_Feed_Client.Text = "Enable Feed Client";
             this.chkEnable_Feed_Client.UseVisualStyleBackColor = true;
-            this.chkEnable_Feed_Client.CheckedChanged += new System.EventHandler(this.chkEnable_Feed_Client_CheckedChanged_1);
+            this.chkEnable_Feed_Client.CheckedChanged += new System.EventHandler(this.chkEnable_Feed_Client_CheckedChanged);
             // 
             // chkEnableMYSQL
             // 
@@ -574,7 +574,7 @@ namespace RENBEMEX.MISAdmin
             this.cbxWebServiceConfiguration.TabIndex = 11;
             this.cbxWebServiceConfiguration.Text = "WebService Configuration";
             this.cbxWebServiceConfiguration.UseVisualStyleBackColor = true;
-            this.cbxWebServiceConfiguration.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.cbxWebServiceConfiguration.CheckedChanged += new System.EventHandler(this.cbxWebServiceConfiguration_CheckedChanged);
             // 
             // label78
             // 
@@ -972,7 +972,7 @@ namespace RENBEMEX.MISAdmin
             this.radBtnEnableIncremental.TabStop = true;
             this.radBtnEnableIncremental.Text = "True";
             this.radBtnEnableIncremental.UseVisualStyleBackColor = true;
-            this.radBtnEnableIncremental.CheckedChanged += new System.EventHandler(this.radBtnEnableIncremental_Click);
+            this.radBtnEnableIncremental.CheckedChanged += new System.EventHandler(this.radBtnEnableIncremental_CheckedChanged);
             // 
             // radBtnDisableIncremental
             // 
@@ -984,7 +984,7 @@ namespace RENBEMEX.MISAdmin
             this.radBtnDisableIncremental.TabStop = true;
             this.radBtnDisableIncremental.Text = "False";
             this.radBtnDisableIncremental.UseVisualStyleBackColor = true;
-            this.radBtnDisableIncremental.CheckedChanged += new System.EventHandler(this.radBtnDisableIncremental_Click);
+            this.radBtnDisableIncremental.CheckedChanged += new System.EventHandler(this.radBtnDisableIncremental_CheckedChanged);
             // 
             // panel2
             // 
@@ -1006,7 +1006,7 @@ namespace RENBEMEX.MISAdmin
             this.radBtnEnableMini.TabStop = true;
             this.radBtnEnableMini.Text = "True";
             this.radBtnEnableMini.UseVisualStyleBackColor = true;
-            this.radBtnEnableMini.CheckedChanged += new System.EventHandler(this.radBtnEnableMini_Click);
+            this.radBtnEnableMini.CheckedChanged += new System.EventHandler(this.radBtnEnableMini_CheckedChanged);
             // 
             // radBtnDisableMini
             // 
@@ -1018,7 +1018,7 @@ namespace RENBEMEX.MISAdmin
             this.radBtnDisableMini.TabStop = true;
             this.radBtnDisableMini.Text = "False";
             this.radBtnDisableMini.UseVisualStyleBackColor = true;
-            this.radBtnDisableMini.CheckedChanged += new System.EventHandler(this.radBtnDisableMini_Click);
+            this.radBtnDisableMini.CheckedChanged += new System.EventHandler(this.radBtnDisableMini_CheckedChanged);
             // 
             // label49
             // 
@@ -1142,7 +1142,7 @@ namespace RENBEMEX.MISAdmin
             this.rdbPreCompression.TabStop = true;
             this.rdbPreCompression.Text = "True";
             this.rdbPreCompression.UseVisualStyleBackColor = true;
-            this.rdbPreCompression.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.rdbPreCompression.CheckedChanged += new System.EventHandler(this.rdbPreCompression_CheckedChanged);
             // 
             // tabDistributoreConfig
             // 

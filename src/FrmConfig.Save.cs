@@ -535,7 +535,7 @@ namespace RENBEMEX.MISAdmin
 			PanelUDP.Visible = false;
             // Called with null arguments only to bring the feed client controls into line with the
             // current check state.
-            chkEnable_Feed_Client_CheckedChanged_1(null, null);
+            chkEnable_Feed_Client_CheckedChanged(null, null);
         }
 
         /// <summary>

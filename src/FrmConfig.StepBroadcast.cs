@@ -296,7 +296,7 @@ namespace RENBEMEX.MISAdmin
         /// The enable and disable radio buttons both write the same flag. Whichever handler runs,
         /// the flag ends up matching the enable button's checked state.
         /// </summary>
-        private void radBtnEnableIncremental_Click(object sender, System.EventArgs e)
+        private void radBtnEnableIncremental_CheckedChanged(object sender, System.EventArgs e)
         {
             if (radBtnEnableIncremental.Checked)
             {
@@ -312,7 +312,7 @@ namespace RENBEMEX.MISAdmin
         /// This is the mirror of the enable handler. A checked disable button clears the flag, and
         /// an unchecked one sets it.
         /// </summary>
-        private void radBtnDisableIncremental_Click(object sender, System.EventArgs e)
+        private void radBtnDisableIncremental_CheckedChanged(object sender, System.EventArgs e)
         {
             if (radBtnDisableIncremental.Checked)
             {
@@ -327,7 +327,7 @@ namespace RENBEMEX.MISAdmin
         /// <summary>
         /// Same pairing as the incremental buttons, here applied to Enable_Mini_Touchline.
         /// </summary>
-        private void radBtnEnableMini_Click(object sender, System.EventArgs e)
+        private void radBtnEnableMini_CheckedChanged(object sender, System.EventArgs e)
         {
             if (radBtnEnableMini.Checked)
             {
@@ -339,7 +339,7 @@ namespace RENBEMEX.MISAdmin
             }
         }
 
-        private void radBtnDisableMini_Click(object sender, System.EventArgs e)
+        private void radBtnDisableMini_CheckedChanged(object sender, System.EventArgs e)
         {
             if (radBtnDisableMini.Checked)
             {
@@ -380,7 +380,7 @@ namespace RENBEMEX.MISAdmin
         /// The web configuration text box can be edited only while web-service configuration is
         /// ticked.
         /// </summary>
-        private void checkBox1_CheckedChanged(object sender, System.EventArgs e)
+        private void cbxWebServiceConfiguration_CheckedChanged(object sender, System.EventArgs e)
         {
             if (cbxWebServiceConfiguration.Checked)
             {
@@ -454,7 +454,7 @@ namespace RENBEMEX.MISAdmin
         /// The feed database fields are editable only while the feed client is ticked. Disabling
         /// them does not clear what they hold.
         /// </summary>
-        private void chkEnable_Feed_Client_CheckedChanged_1(object sender, System.EventArgs e)
+        private void chkEnable_Feed_Client_CheckedChanged(object sender, System.EventArgs e)
         {
             if (chkEnable_Feed_Client.Checked)
             {

@@ -319,7 +319,7 @@ namespace RENBEMEX.MISAdmin
             this.txtMulticastIPMT.Text = MTConfig.MulticastIp.ToString();
         }
 
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void rdbPreCompression_CheckedChanged(object sender, EventArgs e)
         {
 
         }

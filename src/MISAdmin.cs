@@ -36,7 +36,7 @@ namespace RENBEMEX.MISAdmin
 			InitializeComponent();
 		}
 
-		private void ExitToolsStripMenuItem_Click(object sender, System.EventArgs e)
+		private void exitToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			Application.Exit();
 		}
@@ -189,7 +189,7 @@ namespace RENBEMEX.MISAdmin
 		/// <summary>
 		/// A failed or cancelled login locks the menus again, even if an earlier login succeeded.
 		/// </summary>
-		private void toolStripMenuItem1_Click(object sender, System.EventArgs e)
+		private void toolStripMenuLogin_Click(object sender, System.EventArgs e)
 		{
 			FormMISPassword formpwd = new FormMISPassword();
 			DialogResult result = formpwd.ShowDialog();
@@ -296,7 +296,7 @@ namespace RENBEMEX.MISAdmin
 			this.toolStripMenuLogin.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.L)));
 			this.toolStripMenuLogin.Size = new System.Drawing.Size(219, 22);
 			this.toolStripMenuLogin.Text = "&Login";
-			this.toolStripMenuLogin.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+			this.toolStripMenuLogin.Click += new System.EventHandler(this.toolStripMenuLogin_Click);
 			// 
 			// menuReadRegistryValues
 			// 
@@ -346,7 +346,7 @@ namespace RENBEMEX.MISAdmin
 			this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
 			this.exitToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
 			this.exitToolStripMenuItem.Text = "E&xit";
-			this.exitToolStripMenuItem.Click += new System.EventHandler(this.ExitToolsStripMenuItem_Click);
+			this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
 			// 
 			// statusStrip
 			// 
