@@ -18,7 +18,7 @@ namespace RENBEMEX.MISAdmin
             tabAppConfig = new System.Windows.Forms.TabControl();
             tabReceiverConfig = new System.Windows.Forms.TabPage();
             panel10 = new System.Windows.Forms.Panel();
-            cmbListeningmode = new System.Windows.Forms.ComboBox();
+            cmbNewsListeningMode = new System.Windows.Forms.ComboBox();
             label77 = new System.Windows.Forms.Label();
             cmbNewsProfileType = new System.Windows.Forms.ComboBox();
             label76 = new System.Windows.Forms.Label();
@@ -60,7 +60,7 @@ namespace RENBEMEX.MISAdmin
             txtbLocalIp = new System.Windows.Forms.TextBox();
             label46 = new System.Windows.Forms.Label();
             cmbProfileType = new System.Windows.Forms.ComboBox();
-            cmbListningMode = new System.Windows.Forms.ComboBox();
+            cmbListeningMode = new System.Windows.Forms.ComboBox();
             txtMulticastIp = new System.Windows.Forms.TextBox();
             txtUdpPort = new System.Windows.Forms.TextBox();
             txtTcpPort = new System.Windows.Forms.TextBox();
@@ -188,7 +188,7 @@ namespace RENBEMEX.MISAdmin
             cmbMSMQThreadPriority = new System.Windows.Forms.ComboBox();
             label59 = new System.Windows.Forms.Label();
             panelMTSettings = new System.Windows.Forms.Panel();
-            txtMaeketTodayIP = new System.Windows.Forms.TextBox();
+            txtMarketTodayIP = new System.Windows.Forms.TextBox();
             label47 = new System.Windows.Forms.Label();
             label68 = new System.Windows.Forms.Label();
             txtMulticastIPMT = new System.Windows.Forms.TextBox();
@@ -312,7 +312,7 @@ namespace RENBEMEX.MISAdmin
             // panel10
             // 
             this.panel10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel10.Controls.Add(this.cmbListeningmode);
+            this.panel10.Controls.Add(this.cmbNewsListeningMode);
             this.panel10.Controls.Add(this.label77);
             this.panel10.Controls.Add(this.cmbNewsProfileType);
             this.panel10.Controls.Add(this.label76);
@@ -332,17 +332,17 @@ namespace RENBEMEX.MISAdmin
             this.panel10.Size = new System.Drawing.Size(724, 113);
             this.panel10.TabIndex = 1;
             // 
-            // cmbListeningmode
+            // cmbNewsListeningMode
             // 
-            this.cmbListeningmode.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.cmbListeningmode.FormattingEnabled = true;
-            this.cmbListeningmode.Items.AddRange(new object[] {
+            this.cmbNewsListeningMode.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.cmbNewsListeningMode.FormattingEnabled = true;
+            this.cmbNewsListeningMode.Items.AddRange(new object[] {
             "TCP",
             "UDP"});
-            this.cmbListeningmode.Location = new System.Drawing.Point(141, 84);
-            this.cmbListeningmode.Name = "cmbListeningmode";
-            this.cmbListeningmode.Size = new System.Drawing.Size(100, 21);
-            this.cmbListeningmode.TabIndex = 5;
+            this.cmbNewsListeningMode.Location = new System.Drawing.Point(141, 84);
+            this.cmbNewsListeningMode.Name = "cmbNewsListeningMode";
+            this.cmbNewsListeningMode.Size = new System.Drawing.Size(100, 21);
+            this.cmbNewsListeningMode.TabIndex = 5;
             // 
             // label77
             // 
@@ -721,7 +721,7 @@ namespace RENBEMEX.MISAdmin
             this.PanelSBSReceive.Controls.Add(this.txtbLocalIp);
             this.PanelSBSReceive.Controls.Add(this.label46);
             this.PanelSBSReceive.Controls.Add(this.cmbProfileType);
-            this.PanelSBSReceive.Controls.Add(this.cmbListningMode);
+            this.PanelSBSReceive.Controls.Add(this.cmbListeningMode);
             this.PanelSBSReceive.Controls.Add(this.txtMulticastIp);
             this.PanelSBSReceive.Controls.Add(this.txtUdpPort);
             this.PanelSBSReceive.Controls.Add(this.txtTcpPort);
@@ -769,18 +769,18 @@ namespace RENBEMEX.MISAdmin
             this.cmbProfileType.Size = new System.Drawing.Size(100, 21);
             this.cmbProfileType.TabIndex = 6;
             // 
-            // cmbListningMode
+            // cmbListeningMode
             // 
-            this.cmbListningMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbListningMode.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cmbListningMode.FormattingEnabled = true;
-            this.cmbListningMode.Items.AddRange(new object[] {
+            this.cmbListeningMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbListeningMode.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmbListeningMode.FormattingEnabled = true;
+            this.cmbListeningMode.Items.AddRange(new object[] {
             "TCP",
             "UDP"});
-            this.cmbListningMode.Location = new System.Drawing.Point(140, 84);
-            this.cmbListningMode.Name = "cmbListningMode";
-            this.cmbListningMode.Size = new System.Drawing.Size(100, 21);
-            this.cmbListningMode.TabIndex = 5;
+            this.cmbListeningMode.Location = new System.Drawing.Point(140, 84);
+            this.cmbListeningMode.Name = "cmbListeningMode";
+            this.cmbListeningMode.Size = new System.Drawing.Size(100, 21);
+            this.cmbListeningMode.TabIndex = 5;
             // 
             // txtMulticastIp
             // 
@@ -2056,7 +2056,7 @@ namespace RENBEMEX.MISAdmin
             // panelMTSettings
             // 
             this.panelMTSettings.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panelMTSettings.Controls.Add(this.txtMaeketTodayIP);
+            this.panelMTSettings.Controls.Add(this.txtMarketTodayIP);
             this.panelMTSettings.Controls.Add(this.label47);
             this.panelMTSettings.Controls.Add(this.label68);
             this.panelMTSettings.Controls.Add(this.txtMulticastIPMT);
@@ -2074,12 +2074,12 @@ namespace RENBEMEX.MISAdmin
             this.panelMTSettings.Size = new System.Drawing.Size(773, 31);
             this.panelMTSettings.TabIndex = 1;
             // 
-            // txtMaeketTodayIP
+            // txtMarketTodayIP
             // 
-            this.txtMaeketTodayIP.Location = new System.Drawing.Point(589, 135);
-            this.txtMaeketTodayIP.Name = "txtMaeketTodayIP";
-            this.txtMaeketTodayIP.Size = new System.Drawing.Size(100, 20);
-            this.txtMaeketTodayIP.TabIndex = 5;
+            this.txtMarketTodayIP.Location = new System.Drawing.Point(589, 135);
+            this.txtMarketTodayIP.Name = "txtMarketTodayIP";
+            this.txtMarketTodayIP.Size = new System.Drawing.Size(100, 20);
+            this.txtMarketTodayIP.TabIndex = 5;
             // 
             // label47
             // 

@@ -73,11 +73,11 @@ namespace RENBEMEX.MISAdmin
             {
                 tcpConfig.ProfileType = RemoteClientType.TWS;
             }
-            if (cmbListningMode.SelectedIndex == 0)
+            if (cmbListeningMode.SelectedIndex == 0)
             {
                 tcpConfig.DistributorType = FeedHandlerType.TCPOnly;
             }
-            else if (cmbListningMode.SelectedIndex == 1)
+            else if (cmbListeningMode.SelectedIndex == 1)
             {
                 tcpConfig.DistributorType = FeedHandlerType.UDPOnly;
             }
@@ -106,11 +106,11 @@ namespace RENBEMEX.MISAdmin
             {
                 newsConfig.ProfileType = RemoteClientType.TWS;
             }
-            if (cmbListeningmode.SelectedIndex == 0)
+            if (cmbNewsListeningMode.SelectedIndex == 0)
             {
                 newsConfig.DistributorType = FeedHandlerType.TCPOnly;
             }
-            else if (cmbListeningmode.SelectedIndex == 1)
+            else if (cmbNewsListeningMode.SelectedIndex == 1)
             {
                 newsConfig.DistributorType = FeedHandlerType.UDPOnly;
             }
@@ -513,10 +513,10 @@ namespace RENBEMEX.MISAdmin
             {
                 PanelMISMsmq.Enabled = false;
                 PanelMISDB.Enabled = true;
-                txtMaeketTodayIP.Text = "127.0.0.1";
-                txtMaeketTodayIP.Enabled = false;
-                txtMaeketTodayIP.Text = "0";
-                txtMaeketTodayIP.Enabled = false;
+                txtMarketTodayIP.Text = "127.0.0.1";
+                txtMarketTodayIP.Enabled = false;
+                txtMarketTodayIP.Text = "0";
+                txtMarketTodayIP.Enabled = false;
                 txtUDPIP.Text = "0";
                 txtUDPIP.Enabled = false;
                 txtMTUdpPort.Text = "0";
@@ -843,7 +843,7 @@ namespace RENBEMEX.MISAdmin
                 + "')  INSERT INTO tbl_ConfigurationParameters(nParameterID,sParameterName,nParameterDataType,sParameterValue) VALUES(104,'USER_PWD',6,'"
                 + EscapeSqlLiteral(dbConfig.Password)
                 + "')  INSERT INTO tbl_ConfigurationParameters (nParameterID,sParameterName,nParameterDataType,sParameterValue) VALUES(115,'MIS_IP',6,'"
-                + EscapeSqlLiteral(txtMaeketTodayIP.Text.Trim())
+                + EscapeSqlLiteral(txtMarketTodayIP.Text.Trim())
                 + "') INSERT INTO tbl_ConfigurationParameters (nParameterID,sParameterName,nParameterDataType,sParameterValue) VALUES(116,'MIS_PORT',1,'"
                 + this.Config.DistributionConfig.TCPLocalPort
                 + "') INSERT INTO tbl_ConfigurationParameters(nParameterID,sParameterName,nParameterDataType,sParameterValue) VALUES(106,'MIS_QUEUE',6,'.\\private$\\broadcast')"

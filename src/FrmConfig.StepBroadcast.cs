@@ -32,7 +32,7 @@ namespace RENBEMEX.MISAdmin
             // value from the configuration or the form goes through EscapeSqlValue before it is
             // placed inside quotes. Version is an int, so it is concatenated as it stands. The
             // fixed tuning values are literals.
-            MarketTodayQuery[1] = "  INSERT INTO tbl_ConfigurationParameters(nParameterID,sParameterName,nParameterDataType,sParameterValue) VALUES(101,'SERVER_NAME',6,'" + EscapeSqlValue(Config.ReceiverConfig.DatabaseConfiguration.DBServer) + "')  ,(102,'DATABASE_NAME',6,'" + EscapeSqlValue(Config.ReceiverConfig.DatabaseConfiguration.Database) + "')  ,(103,'USER_NAME',6,'" + EscapeSqlValue(Config.ReceiverConfig.DatabaseConfiguration.UserId) + "')  ,(104,'USER_PWD',6,'" + EscapeSqlValue(EncyptionDecription.EncryptString(Config.ReceiverConfig.DatabaseConfiguration.Password)) + "')  ,(115,'MIS_IP',6,'" + EscapeSqlValue(txtMaeketTodayIP.Text.Trim()) + "') ,(116,'MIS_PORT',1,'" + EscapeSqlValue(Config.DistributionConfig.TCPLocalPort) + "') ,(106,'MIS_QUEUE',6,'" + EscapeSqlValue(txtBcastQPath.Text.Trim()) + "') ,(107,'TOP_GAINERS_PRICE_PERCENT_COUNT',1,30) ,(108,'TOP_LOSERS_PRICE_PERCENT_COUNT',1,30) ,(109,'TOP_GAINERS_VOLUME_COUNT',1,30) ,(110,'TOP_GAINERS_VALUE_COUNT',1,30) ,(111,'STP_BROADCAST_INTERVAL_MAPPING',6,'stp_GetBroadCastInterval') ,(112,'STP_INSTRUMENT_ID',6,'stp_GetInstrumentID') ,(113,'STP_INSTRUMENT_MASTER',6,'stp_GetInstrumentBroadCastMaster') ,(114,'CONFIGURATION_MASTER',6,'stp_GetConfigurationParameters') ,(117,'MIS_CONNECTION_ATTEMPT',1,3) ,(118,'MIS_RECONNECT_ON_DISCONNECT',6,'true') ,(119,'HEARTBEAT_IDLE_MIS_POLL_INTERVAL',6,1000) ,(120,'HEARTBEAT_INTERVAL',6,10000) ,(121,'ALGOLITHM',1,2) ,(122,'TAG_LOGON_RESPONSE_STRUCTURE_SIZE',1,'" + Version + "');";
+            MarketTodayQuery[1] = "  INSERT INTO tbl_ConfigurationParameters(nParameterID,sParameterName,nParameterDataType,sParameterValue) VALUES(101,'SERVER_NAME',6,'" + EscapeSqlValue(Config.ReceiverConfig.DatabaseConfiguration.DBServer) + "')  ,(102,'DATABASE_NAME',6,'" + EscapeSqlValue(Config.ReceiverConfig.DatabaseConfiguration.Database) + "')  ,(103,'USER_NAME',6,'" + EscapeSqlValue(Config.ReceiverConfig.DatabaseConfiguration.UserId) + "')  ,(104,'USER_PWD',6,'" + EscapeSqlValue(EncryptionDecryption.EncryptString(Config.ReceiverConfig.DatabaseConfiguration.Password)) + "')  ,(115,'MIS_IP',6,'" + EscapeSqlValue(txtMarketTodayIP.Text.Trim()) + "') ,(116,'MIS_PORT',1,'" + EscapeSqlValue(Config.DistributionConfig.TCPLocalPort) + "') ,(106,'MIS_QUEUE',6,'" + EscapeSqlValue(txtBcastQPath.Text.Trim()) + "') ,(107,'TOP_GAINERS_PRICE_PERCENT_COUNT',1,30) ,(108,'TOP_LOSERS_PRICE_PERCENT_COUNT',1,30) ,(109,'TOP_GAINERS_VOLUME_COUNT',1,30) ,(110,'TOP_GAINERS_VALUE_COUNT',1,30) ,(111,'STP_BROADCAST_INTERVAL_MAPPING',6,'stp_GetBroadCastInterval') ,(112,'STP_INSTRUMENT_ID',6,'stp_GetInstrumentID') ,(113,'STP_INSTRUMENT_MASTER',6,'stp_GetInstrumentBroadCastMaster') ,(114,'CONFIGURATION_MASTER',6,'stp_GetConfigurationParameters') ,(117,'MIS_CONNECTION_ATTEMPT',1,3) ,(118,'MIS_RECONNECT_ON_DISCONNECT',6,'true') ,(119,'HEARTBEAT_IDLE_MIS_POLL_INTERVAL',6,1000) ,(120,'HEARTBEAT_INTERVAL',6,10000) ,(121,'ALGOLITHM',1,2) ,(122,'TAG_LOGON_RESPONSE_STRUCTURE_SIZE',1,'" + Version + "');";
 
             return MarketTodayQuery;
         }
@@ -161,9 +161,9 @@ namespace RENBEMEX.MISAdmin
         /// </summary>
         public string MarketSegmentIdToString(int nMarketSegmentId)
         {
-            MarketSegmentIds OMSId = (MarketSegmentIds)nMarketSegmentId;
+            MarketSegmentIds segmentId = (MarketSegmentIds)nMarketSegmentId;
 
-            switch (OMSId)
+            switch (segmentId)
             {
                 case MarketSegmentIds.NSE_CAPITAL_MARKET: return NSE_CAPITAL_MARKET;
                 case MarketSegmentIds.NSE_DERIVATIVES_MARKET: return NSE_DERIVATIVES_MARKET;
@@ -220,9 +220,9 @@ namespace RENBEMEX.MISAdmin
         /// </summary>
         public bool IsNewMarketSegmentId(int nMarketSegmentId)
         {
-            MarketSegmentIds OMSId = (MarketSegmentIds)nMarketSegmentId;
+            MarketSegmentIds segmentId = (MarketSegmentIds)nMarketSegmentId;
 
-            switch (OMSId)
+            switch (segmentId)
             {
                 case MarketSegmentIds.MSE_CAPITAL_MARKET:
                 case MarketSegmentIds.MSE_SPOT_MARKET:

@@ -82,7 +82,7 @@ namespace RENBEMEX.MISAdmin
         private Label label28;
         private TextBox txtBcastQPath;
         private ComboBox cmbProfileType;
-        private ComboBox cmbListningMode;
+        private ComboBox cmbListeningMode;
         private TextBox txtMulticastIp;
         private TextBox txtUdpPort;
         private TextBox txtTcpPort;
@@ -130,7 +130,7 @@ namespace RENBEMEX.MISAdmin
         private Button btnClose;
         private TextBox txtbLocalIp;
         private Label label46;
-        private TextBox txtMaeketTodayIP;
+        private TextBox txtMarketTodayIP;
         private Label label47;
         private GroupBox grpBStepBroadcastSettings;
         private Panel plStepBroadcastSettings;
@@ -195,7 +195,7 @@ namespace RENBEMEX.MISAdmin
         private Label label74;
         private Label label76;
         private ComboBox cmbNewsProfileType;
-        private ComboBox cmbListeningmode;
+        private ComboBox cmbNewsListeningMode;
         private Label label77;
         private Panel PanelMISDB;
         private TextBox txtPassword;
@@ -350,9 +350,9 @@ namespace RENBEMEX.MISAdmin
             // Only TCPOnly and UDPOnly are mapped for the receiver, while the distributor chain
             // further down also maps Both to index 2.
             if (tConfig.DistributorType == FeedHandlerType.TCPOnly)
-                this.cmbListningMode.SelectedIndex = 0;
+                this.cmbListeningMode.SelectedIndex = 0;
             else if (tConfig.DistributorType == FeedHandlerType.UDPOnly)
-                this.cmbListningMode.SelectedIndex = 1;
+                this.cmbListeningMode.SelectedIndex = 1;
 
             MSMQConfig mConfig = Config.ReceiverConfig.MSMQConfiguration;
             this.txtBcastQPath.Text = mConfig.Path;
@@ -373,9 +373,9 @@ namespace RENBEMEX.MISAdmin
                 this.cmbNewsProfileType.SelectedIndex = 0;
 
             if (nConfig.DistributorType == FeedHandlerType.TCPOnly)
-                this.cmbListeningmode.SelectedIndex = 0;
+                this.cmbNewsListeningMode.SelectedIndex = 0;
             else if (nConfig.DistributorType == FeedHandlerType.UDPOnly)
-                this.cmbListeningmode.SelectedIndex = 1;
+                this.cmbNewsListeningMode.SelectedIndex = 1;
 
             //DatabaseConfiguration
             DBConfig dbConfig = Config.ReceiverConfig.DatabaseConfiguration;
@@ -468,9 +468,9 @@ namespace RENBEMEX.MISAdmin
             this.txtBSEQueryQPath.Text = disConfig.MSMQConfiguration.Path;
 
             if (this.txtLocalIP.Text != "0" && this.txtLocalIP.Text != "0.0.0.0")
-                this.txtMaeketTodayIP.Text = this.txtLocalIP.Text;
+                this.txtMarketTodayIP.Text = this.txtLocalIP.Text;
             else
-                this.txtMaeketTodayIP.Text = this.txtUdpLocalIp.Text;
+                this.txtMarketTodayIP.Text = this.txtUdpLocalIp.Text;
 
             if (Config.Mode == StartUpMode.WEB)
                 this.cmbMainMode.SelectedIndex = 0;

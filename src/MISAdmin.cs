@@ -22,7 +22,7 @@ namespace RENBEMEX.MISAdmin
 		private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuLogin;
 		private AppConfig appconfig = AppConfig.Instance;
-		private MarketTodayConfig.DBConfig mtcongfig = new MarketTodayConfig.DBConfig();
+		private MarketTodayConfig.DBConfig mtconfig = new MarketTodayConfig.DBConfig();
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuDefaultSettings;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuCCASTSettings;
 		/// <summary>
@@ -115,8 +115,8 @@ namespace RENBEMEX.MISAdmin
 				if(System.IO.File.Exists(Environment.CurrentDirectory.ToString() + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml"))
 				{
 					filepath = Environment.CurrentDirectory.ToString() + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml";  
-					mtcongfig.ReadXML(filepath);
-					mtcongfig.SetNewValues(mtcongfig);
+					mtconfig.ReadXML(filepath);
+					mtconfig.SetNewValues(mtconfig);
 				}
 				else
 				{
@@ -142,8 +142,8 @@ namespace RENBEMEX.MISAdmin
 				if(System.IO.File.Exists(Environment.CurrentDirectory.ToString() + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml"))
 				{
 					filepath = Environment.CurrentDirectory.ToString() + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml";  
-					mtcongfig.ReadXML(filepath);
-					mtcongfig.SetNewValues(mtcongfig);
+					mtconfig.ReadXML(filepath);
+					mtconfig.SetNewValues(mtconfig);
 				}
 				else
 				{
@@ -151,7 +151,7 @@ namespace RENBEMEX.MISAdmin
 				}
 			}	
 			#endregion
-			FrmConfig frmcfg	= new FrmConfig(appconfig,Constants.ConstantsObj,mtcongfig);
+			FrmConfig frmcfg	= new FrmConfig(appconfig,Constants.ConstantsObj,mtconfig);
 			frmcfg.ShowDialog();
 			frmcfg.Dispose();
 		
@@ -170,8 +170,8 @@ namespace RENBEMEX.MISAdmin
 				if(System.IO.File.Exists(Environment.CurrentDirectory.ToString() + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml"))
 				{
 					filepath = Environment.CurrentDirectory.ToString() + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml";  
-					mtcongfig.ReadXML(filepath);
-					mtcongfig.SetNewValues(mtcongfig);
+					mtconfig.ReadXML(filepath);
+					mtconfig.SetNewValues(mtconfig);
 				}
 				else
 				{
@@ -179,7 +179,7 @@ namespace RENBEMEX.MISAdmin
 				}
 			}	
 			#endregion
-			FrmImportRegistry frmreg = new FrmImportRegistry(appconfig,Constants.ConstantsObj,mtcongfig);
+			FrmImportRegistry frmreg = new FrmImportRegistry(appconfig,Constants.ConstantsObj,mtconfig);
 			frmreg.ShowDialog();
 			frmreg.Dispose();
 
@@ -223,12 +223,12 @@ namespace RENBEMEX.MISAdmin
 
 		private void toolStripMenuDefaultSettings_Click(object sender, System.EventArgs e)
 		{
-			FrmDefaultSettings frmDefault	= new FrmDefaultSettings(appconfig,Constants.ConstantsObj,mtcongfig);
+			FrmDefaultSettings frmDefault	= new FrmDefaultSettings(appconfig,Constants.ConstantsObj,mtconfig);
 		}
 
 		private void toolStripMenuCCASTSettings_Click(object sender, System.EventArgs e)
 		{
-			FrmCCast frmCCast	= new FrmCCast(appconfig,Constants.ConstantsObj,mtcongfig);
+			FrmCCast frmCCast	= new FrmCCast(appconfig,Constants.ConstantsObj,mtconfig);
 		}	
 
 		protected override  void Dispose (bool disposing)

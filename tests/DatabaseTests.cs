@@ -59,7 +59,7 @@ namespace RENBEMEX.MISAdmin.Tests
             Assert.Equal(21, parameters.Count);
             Assert.Contains("SERVER_NAME|127.0.0.1", parameters);
             Assert.DoesNotContain("USER_PWD|misadmin", parameters);
-            Assert.Contains("USER_PWD|" + EncyptionDecription.EncryptString("misadmin"), parameters);
+            Assert.Contains("USER_PWD|" + EncryptionDecryption.EncryptString("misadmin"), parameters);
             Assert.Contains("MIS_PORT|7000", parameters);
             Assert.Contains(@"MIS_QUEUE|C:\it's\queue\", parameters);
         }

@@ -7,7 +7,7 @@ namespace RENBEMEX.MISAdmin
 	/// <summary>
 	/// Encrypts settings that are stored for the server, such as the MIS database password.
 	/// </summary>
-	public class EncyptionDecription
+	public class EncryptionDecryption
 	{
 		private const string PassPhrase = "RENBEMEX.MISAdmin";
 		private static readonly byte[] Salt = Encoding.ASCII.GetBytes("BroadcastServer");
