@@ -226,7 +226,7 @@ namespace RENBEMEX.MISAdmin
 		/// </summary>
 		public void Save()
 		{
-			XmlTextWriter writer = new XmlTextWriter(Environment.CurrentDirectory.ToString() + @"\MISDlls\Constants.xml", System.Text.Encoding.ASCII);
+			XmlTextWriter writer = new XmlTextWriter(Environment.CurrentDirectory + @"\MISDlls\Constants.xml", System.Text.Encoding.ASCII);
 			writer.Formatting = Formatting.Indented;
 			XmlSerializer x = new XmlSerializer(typeof(Constants));
 			x.Serialize(writer, this);
@@ -257,16 +257,16 @@ namespace RENBEMEX.MISAdmin
 			// if the load never succeeded.
 			try
 			{
-				FileInfo fileinfo = new FileInfo(Environment.CurrentDirectory.ToString() + @"\MISDlls\Constants.xml");
+				FileInfo fileinfo = new FileInfo(Environment.CurrentDirectory + @"\MISDlls\Constants.xml");
 				if (fileinfo.Exists == false)
 				{
-					XmlTextWriter writer = new XmlTextWriter(Environment.CurrentDirectory.ToString() + @"\MISDlls\Constants.xml", System.Text.Encoding.ASCII);
+					XmlTextWriter writer = new XmlTextWriter(Environment.CurrentDirectory + @"\MISDlls\Constants.xml", System.Text.Encoding.ASCII);
 					writer.Formatting = Formatting.Indented;
 					XmlSerializer x = new XmlSerializer(typeof(Constants));
 					x.Serialize(writer, ConstantsObj);
 					writer.Close(); //close the XmlTextWriter
 				}
-				string xmlfile = Environment.CurrentDirectory.ToString() + @"\MISDlls\Constants.xml";
+				string xmlfile = Environment.CurrentDirectory + @"\MISDlls\Constants.xml";
 				if (File.Exists(xmlfile))
 				{
 					using (XmlTextReader reader = new XmlTextReader(xmlfile))
@@ -279,7 +279,7 @@ namespace RENBEMEX.MISAdmin
 				}
 				else
 				{
-					string dllFile = Environment.CurrentDirectory.ToString() + @"\MISDlls\Constants.dll";
+					string dllFile = Environment.CurrentDirectory + @"\MISDlls\Constants.dll";
 					if (File.Exists(dllFile))
 					{
 						string xmlString = "";

@@ -33,9 +33,9 @@ namespace RENBEMEX.MISAdmin
             mtConfig.LocalIp = txtLocalIPMT.Text;
             mtConfig.MulticastIp = txtMulticastIPMT.Text;
             
-            if (File.Exists(Environment.CurrentDirectory.ToString() + "\\MISDlls\\\\MarketToday\\\\MarketTodayConfig.xml"))
+            if (File.Exists(Environment.CurrentDirectory + "\\MISDlls\\\\MarketToday\\\\MarketTodayConfig.xml"))
             {
-                fileName = Environment.CurrentDirectory.ToString() + "\\MISDlls\\\\MarketToday\\\\MarketTodayConfig.xml";
+                fileName = Environment.CurrentDirectory + "\\MISDlls\\\\MarketToday\\\\MarketTodayConfig.xml";
                 // The file is deleted before WriteXML recreates it, and only when it already
                 // exists, so a missing file is reported and never created here.
                 File.Delete(fileName);
@@ -117,7 +117,7 @@ namespace RENBEMEX.MISAdmin
 
 
             DBConfig dbConfig = this.Config.ReceiverConfig.DatabaseConfiguration;
-            dbConfig.DBServer = txtDbIp.Text; ;
+            dbConfig.DBServer = txtDbIp.Text;
             dbConfig.Database = txtDbName.Text;
             dbConfig.UserId = txtUserId.Text;
             dbConfig.Password = txtPassword.Text;
@@ -134,7 +134,7 @@ namespace RENBEMEX.MISAdmin
             if (chkEnable_Feed_Client.Checked)
             {
                 feeddbConfig = this.Config.ReceiverConfig.FeedDatabaseConfiguration;
-                feeddbConfig.DBServer = txtFeedDBIp.Text; ;
+                feeddbConfig.DBServer = txtFeedDBIp.Text;
                 feeddbConfig.Database = txtFeedDBName.Text;
                 feeddbConfig.UserId = txtFeedDBUserID.Text;
                 feeddbConfig.Password = txtFeedDBPwd.Text;
@@ -253,7 +253,7 @@ namespace RENBEMEX.MISAdmin
                     tmpUDPConnProfile.RemotePort = Convert.ToInt32(txtUdpSendingPort_R.Text);
                     tmpUDPConnProfile.MulticastGroup = txtSendingMulticastIp_R.Text;                   
 
-                    if (tmpUDPConnProfile.RemoteAddress.ToString() == "0.0.0.0")
+                    if (tmpUDPConnProfile.RemoteAddress == "0.0.0.0")
                     {
                         if (tmpArrayList.Count > 1)
                         {
@@ -489,7 +489,6 @@ namespace RENBEMEX.MISAdmin
             {
                 appConst.Enable_Feed_Client = false;
             }
-            appConst.Enable_LTP_Subscription = appConst.Enable_LTP_Subscription;
         }        
        
 		/// <summary>
@@ -567,7 +566,7 @@ namespace RENBEMEX.MISAdmin
         {            
             string password = "";
             DBConfig dbConfig = this.Config.ReceiverConfig.DatabaseConfiguration;
-            dbConfig.DBServer = txtDbIp.Text; ;
+            dbConfig.DBServer = txtDbIp.Text;
             dbConfig.Database = txtDbName.Text;
             dbConfig.UserId = txtUserId.Text;
             try
@@ -581,7 +580,6 @@ namespace RENBEMEX.MISAdmin
             }
             if (this.Config.Mode == StartUpMode.MIS)
                 updateMarketTodayXml(dbConfig);
-            dbConfig.Password = dbConfig.Password;
             
         }
 
@@ -594,10 +592,10 @@ namespace RENBEMEX.MISAdmin
         public void updateMarketTodayXml(DBConfig dbConfig)
         {
             string fileName = "";
-            if (File.Exists(Environment.CurrentDirectory.ToString() + "\\MISDlls\\\\MarketToday\\\\MarketTodayConfig.xml"))
+            if (File.Exists(Environment.CurrentDirectory + "\\MISDlls\\\\MarketToday\\\\MarketTodayConfig.xml"))
             {
                 
-                fileName = Environment.CurrentDirectory.ToString() + "\\MISDlls\\\\MarketToday\\\\MarketTodayConfig.xml";
+                fileName = Environment.CurrentDirectory + "\\MISDlls\\\\MarketToday\\\\MarketTodayConfig.xml";
                 MarketTodayConfig.DBConfig mtConfig = new MarketTodayConfig.DBConfig("172.25.101.130","ODIN4970_MIS","odin","<password>",".\\private\\brodcast","UDP","239.255.255.255","9999");
                 // The values given to the constructor are replaced by whatever ReadXML loads from
                 // the file.

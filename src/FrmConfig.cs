@@ -697,9 +697,9 @@ namespace RENBEMEX.MISAdmin
             // The file is only rewritten if it already exists under MISDlls in the current
             // directory. If it is missing, nothing is created, and the current directory must be
             // the admin tool's folder.
-            if (System.IO.File.Exists(System.Environment.CurrentDirectory.ToString() + "\\MISDlls\\Config.xml"))
+            if (System.IO.File.Exists(System.Environment.CurrentDirectory + "\\MISDlls\\Config.xml"))
             {
-                ConfigPath = System.Environment.CurrentDirectory.ToString() + "\\MISDlls\\Config.xml";
+                ConfigPath = System.Environment.CurrentDirectory + "\\MISDlls\\Config.xml";
                 // The old file is deleted before WriteXML. If the write then fails, no Config.xml
                 // is left on disk.
                 System.IO.File.Delete(ConfigPath);
@@ -719,9 +719,9 @@ namespace RENBEMEX.MISAdmin
             
             // Constants.xml follows the same rule as Config.xml: it is rewritten only when it
             // already exists, and it is deleted before Save.
-            if (System.IO.File.Exists(System.Environment.CurrentDirectory.ToString() + "\\MISDlls\\Constants.xml"))
+            if (System.IO.File.Exists(System.Environment.CurrentDirectory + "\\MISDlls\\Constants.xml"))
             {
-                ConfigPath = System.Environment.CurrentDirectory.ToString() + "\\MISDlls\\Constants.xml";
+                ConfigPath = System.Environment.CurrentDirectory + "\\MISDlls\\Constants.xml";
                 System.IO.File.Delete(ConfigPath);
                 appConst.Save(ConfigPath);
             }

@@ -90,9 +90,9 @@ namespace RENBEMEX.MISAdmin
 			
 			string filepath="";
 			#region Read Admin Config
-			if(System.IO.File.Exists(Environment.CurrentDirectory.ToString() + @"\MISDlls\Config.xml"))
+			if(System.IO.File.Exists(Environment.CurrentDirectory + @"\MISDlls\Config.xml"))
 			{
-				filepath = Environment.CurrentDirectory.ToString() + @"\MISDlls\Config.xml";  
+				filepath = Environment.CurrentDirectory + @"\MISDlls\Config.xml";  
 				appconfig.ReadXML(filepath);
 			}
 			else
@@ -102,7 +102,7 @@ namespace RENBEMEX.MISAdmin
 			}
 			#endregion
 			#region validate constants
-			if(!System.IO.File.Exists(Environment.CurrentDirectory.ToString() + @"\MISDlls\Constants.xml"))
+			if(!System.IO.File.Exists(Environment.CurrentDirectory + @"\MISDlls\Constants.xml"))
 			{
 				MessageBox.Show("Constants File Not Found","Brodcast Server Admin");
 				
@@ -112,9 +112,9 @@ namespace RENBEMEX.MISAdmin
 
 			if(appconfig.Mode == StartUpMode.MIS)
 			{
-				if(System.IO.File.Exists(Environment.CurrentDirectory.ToString() + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml"))
+				if(System.IO.File.Exists(Environment.CurrentDirectory + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml"))
 				{
-					filepath = Environment.CurrentDirectory.ToString() + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml";  
+					filepath = Environment.CurrentDirectory + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml";  
 					mtconfig.ReadXML(filepath);
 					mtconfig.SetNewValues(mtconfig);
 				}
@@ -139,9 +139,9 @@ namespace RENBEMEX.MISAdmin
 			// contents rather than earlier in-memory edits.
 			if(appconfig.Mode == StartUpMode.MIS)
 			{
-				if(System.IO.File.Exists(Environment.CurrentDirectory.ToString() + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml"))
+				if(System.IO.File.Exists(Environment.CurrentDirectory + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml"))
 				{
-					filepath = Environment.CurrentDirectory.ToString() + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml";  
+					filepath = Environment.CurrentDirectory + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml";  
 					mtconfig.ReadXML(filepath);
 					mtconfig.SetNewValues(mtconfig);
 				}
@@ -167,9 +167,9 @@ namespace RENBEMEX.MISAdmin
 
 			if(appconfig.Mode == StartUpMode.MIS)
 			{
-				if(System.IO.File.Exists(Environment.CurrentDirectory.ToString() + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml"))
+				if(System.IO.File.Exists(Environment.CurrentDirectory + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml"))
 				{
-					filepath = Environment.CurrentDirectory.ToString() + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml";  
+					filepath = Environment.CurrentDirectory + @"\MISDlls\\MarketToday\\" + @"MarketTodayConfig.xml";  
 					mtconfig.ReadXML(filepath);
 					mtconfig.SetNewValues(mtconfig);
 				}

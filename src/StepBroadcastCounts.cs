@@ -29,7 +29,7 @@ namespace RENBEMEX.MISAdmin
 				return false;
 			else
 			{
-				if (this.MarketSegmentId != ((RENBEMEX.MISAdmin.StepBroadcastCount)obj).MarketSegmentId )
+				if (this.MarketSegmentId != ((StepBroadcastCount)obj).MarketSegmentId )
 					return false;
 				else
 					return true;
