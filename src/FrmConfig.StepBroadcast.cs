@@ -69,7 +69,7 @@ namespace RENBEMEX.MISAdmin
             {
                 // A null cell in column 0 throws here. A segment name that StringToMarketSegmentId
                 // does not recognise maps to the enum's default value.
-                xStepBroadcastCount.MarketSegmentId = (int)StringToMarketSegmentId(xDataGridviewRow.Cells[RowIndexMarketSegmentId].Value.ToString());
+                xStepBroadcastCount.MarketSegmentId = (int)StringToMarketSegmentId(xDataGridviewRow.Cells[ColumnIndexMarketSegmentId].Value.ToString());
 
                 if (Constants.ConstantsObj.StepBroadcastCounts != null)
                 {
@@ -83,11 +83,11 @@ namespace RENBEMEX.MISAdmin
                         // Convert.ToInt16 turns a null cell into 0. It throws FormatException for
                         // text that is not a number, and OverflowException for values outside
                         // -32768..32767.
-                        xTempStepBroadcastCount.StepCount = System.Convert.ToInt16(xDataGridviewRow.Cells[RowIndexStepCount].Value);
+                        xTempStepBroadcastCount.StepCount = System.Convert.ToInt16(xDataGridviewRow.Cells[ColumnIndexStepCount].Value);
                     }
                     else
                     {
-                        xStepBroadcastCount.StepCount = System.Convert.ToInt16(xDataGridviewRow.Cells[RowIndexStepCount].Value);
+                        xStepBroadcastCount.StepCount = System.Convert.ToInt16(xDataGridviewRow.Cells[ColumnIndexStepCount].Value);
                         Constants.ConstantsObj.StepBroadcastCounts.StepBroadcastCount.Add(xStepBroadcastCount);
                         // A fresh instance is needed after each Add; otherwise the next row would
                         // overwrite the entry just stored in the list.
@@ -100,7 +100,7 @@ namespace RENBEMEX.MISAdmin
                     // every later row goes through the lookup above.
                     Constants.ConstantsObj.StepBroadcastCounts = new StepBroadcastSettings();
                     Constants.ConstantsObj.StepBroadcastCounts.StepBroadcastCount = new System.Collections.ArrayList();
-                    xStepBroadcastCount.StepCount = System.Convert.ToInt16(xDataGridviewRow.Cells[RowIndexStepCount].Value);
+                    xStepBroadcastCount.StepCount = System.Convert.ToInt16(xDataGridviewRow.Cells[ColumnIndexStepCount].Value);
                     Constants.ConstantsObj.StepBroadcastCounts.StepBroadcastCount.Add(xStepBroadcastCount);
                     xStepBroadcastCount = new StepBroadcastCount();
 

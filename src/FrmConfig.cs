@@ -48,8 +48,8 @@ namespace RENBEMEX.MISAdmin
         public const string NSE_EQ_DEBT_SEGMENT = "NSE EQ FIM ";
         public const string MCXSX_EQ_FIM_SEGMENT = "MCXSX EQ FIM";
 
-        private const int RowIndexMarketSegmentId = 0;
-        private const int RowIndexStepCount = 1;
+        private const int ColumnIndexMarketSegmentId = 0;
+        private const int ColumnIndexStepCount = 1;
 
         AppConfig Config;
         Constants appConst;
